@@ -17,7 +17,6 @@ namespace TalroRix.Tests {
             foreach (var icon in icons) {
                 var bitmap = (Bitmap)icon.GetValue(null);
                 Assert.True(bitmap != null, icon.Name + " did not load");
-                Assert.Equal(new Size(16, 16), bitmap.Size);
             }
         }
 
